@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -79,7 +77,5 @@ public class cuTradingService_NotifyPlayerBlueprints_data_t : cunContainer {
     cunEContainer ret = (cunEContainer)cuCSDllPINVOKE.cuTradingService_NotifyPlayerBlueprints_data_t_GetType(swigCPtr);
     return ret;
   }
-
-}
 
 }

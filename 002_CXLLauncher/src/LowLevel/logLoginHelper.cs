@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -121,7 +119,5 @@ public class logLoginHelper : IDisposable {
     if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
-
-}
 
 }

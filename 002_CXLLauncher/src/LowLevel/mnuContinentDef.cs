@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -70,7 +68,5 @@ public class mnuContinentDef : IDisposable {
       return ret;
     } 
   }
-
-}
 
 }

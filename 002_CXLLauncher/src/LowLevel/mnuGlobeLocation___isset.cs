@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -63,7 +61,5 @@ public class mnuGlobeLocation___isset : IDisposable {
   /// </summary>
   public mnuGlobeLocation___isset() : this(cuCSDllPINVOKE.new_mnuGlobeLocation___isset(), true) {
   }
-
-}
 
 }

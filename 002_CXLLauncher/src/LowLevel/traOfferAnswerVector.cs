@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -302,7 +300,5 @@ public class traOfferAnswerVector : IDisposable, System.Collections.IEnumerable 
       }
     }
   }
-
-}
 
 }

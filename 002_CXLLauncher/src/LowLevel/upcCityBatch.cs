@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -92,7 +90,5 @@ public class upcCityBatch : IDisposable {
       return ret;
     } 
   }
-
-}
 
 }

@@ -1,5 +1,3 @@
-namespace LowLevel {
-
 using System;
 using System.Runtime.InteropServices;
 
@@ -73,7 +71,5 @@ public class upcItemCityPopulation : IDisposable {
 
   public upcItemCityPopulation() : this(cuCSDllPINVOKE.new_upcItemCityPopulation(), true) {
   }
-
-}
 
 }
