@@ -432,7 +432,13 @@ public enum bacBackupAntiCheatEError {
   /// <summary>
   /// COUNT is the number of real values and not itself a valid error.
   /// </summary>
-  bacBackupAntiCheatEError_COUNT
+  bacBackupAntiCheatEError_COUNT,
+  bacBackupAntiCheatEError_None = bacBackupAntiCheatEError_SUCCESS
+}
+
+public enum bacBackupAntiCheatEStatusTransfer {
+  bacBackupAntiCheatEStatus_UpdateSucceeded,
+  bacBackupAntiCheatEStatus_ErrDownloading
 }
 
 public enum bacBackupAntiCheatEFileType {

@@ -68,7 +68,9 @@ public enum logLoginEError
 	logLoginEError_SUCCESS,
 	logLoginEError_NEED_FULL_LOGIN,
 	logLoginEError_MAX_PLAYER_REACHED,
-	logLoginEError_COUNT
+	logLoginEError_COUNT,
+	logLoginEError_ACCESS_DENIED = logLoginEError_INVALID_LOGINPASSWORD,
+	logLoginEError_NO_CONNECTION = logLoginEError_SERVICENOTAVAILABLE
 }
 public enum logTicketEError
 {
@@ -193,5 +195,7 @@ public enum upcliEErrCode
 	upcliEErrCode_VERSION_NOT_ACTIVE,
 	upcliEErrCode_CLIENT_UPTODATE,
 	upcliEErrCode_SUCCESS,
-	upcliEErrCode_COUNT
+	upcliEErrCode_COUNT,
+	upcliEErrCode_OK = upcliEErrCode_SUCCESS,
+	upcliEErrCode_NetworkError = upcliEErrCode_SERVICENOTAVAILABLE
 }

@@ -29,4 +29,18 @@ public class cnCurl : IDisposable {
     }
   }
 
+  public cnCurl() : this(cuCSDllPINVOKE.new_cnCurl(), true) {
+  }
+
+  public cnCurlEResult TransferFile(string _strURL, string _strLocalFileName, int _nFileSize, int _eTransferType) {
+    cnCurlEResult ret = (cnCurlEResult)cuCSDllPINVOKE.cnCurl_TransferFile(swigCPtr, _strURL, _strLocalFileName, _nFileSize, _eTransferType);
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void GetAllFilesInfoVector(cnFileInfoVector _vFilesInfo) {
+    cuCSDllPINVOKE.cnCurl_GetAllFilesInfoVector(swigCPtr, cnFileInfoVector.getCPtr(_vFilesInfo));
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }

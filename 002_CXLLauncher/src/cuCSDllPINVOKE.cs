@@ -214,6 +214,21 @@ class cuCSDllPINVOKE {
   [DllImport("cuCSDll", EntryPoint="CSharp_StoreDirName")]
   public static extern void StoreDirName(string jarg1);
 
+  [DllImport("cuCSDll", EntryPoint="CSharp_StringVector_Add")]
+  public static extern void StringVector_Add(HandleRef jarg1, string jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_StringVector_Clear")]
+  public static extern void StringVector_Clear(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_StringVector_Contains")]
+  public static extern bool StringVector_Contains(HandleRef jarg1, string jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_StringVector_getitem")]
+  public static extern string StringVector_getitem(HandleRef jarg1, int jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_StringVector_size")]
+  public static extern uint StringVector_size(HandleRef jarg1);
+
   [DllImport("cuCSDll", EntryPoint="CSharp__CUNCONNECTION_H_INCLUDED__get")]
   public static extern int _CUNCONNECTION_H_INCLUDED__get();
 
@@ -675,6 +690,12 @@ class cuCSDllPINVOKE {
 
   [DllImport("cuCSDll", EntryPoint="CSharp_bpPlayer_m_strEndDate_set")]
   public static extern void bpPlayer_m_strEndDate_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cnCurl_GetAllFilesInfoVector")]
+  public static extern void cnCurl_GetAllFilesInfoVector(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cnCurl_TransferFile")]
+  public static extern int cnCurl_TransferFile(HandleRef jarg1, string jarg2, string jarg3, int jarg4, int jarg5);
 
   [DllImport("cuCSDll", EntryPoint="CSharp_cnFileInfoVector_Add")]
   public static extern void cnFileInfoVector_Add(HandleRef jarg1, HandleRef jarg2);
@@ -1173,6 +1194,24 @@ class cuCSDllPINVOKE {
 
   [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetMyNickname_data_t_m_MyNickname_set")]
   public static extern void cuLoginService_NotifyGetMyNickname_data_t_m_MyNickname_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetRightsTicket_data_tUpcast")]
+  public static extern IntPtr cuLoginService_NotifyGetRightsTicket_data_tUpcast(IntPtr jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetRightsTicket_data_t_GetType")]
+  public static extern int cuLoginService_NotifyGetRightsTicket_data_t_GetType(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetRightsTicket_data_t_m_RightsTicket_get")]
+  public static extern IntPtr cuLoginService_NotifyGetRightsTicket_data_t_m_RightsTicket_get(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetRightsTicket_data_t_m_ServerExp_get")]
+  public static extern string cuLoginService_NotifyGetRightsTicket_data_t_m_ServerExp_get(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetRightsTicket_data_t_m_ServerMod_get")]
+  public static extern string cuLoginService_NotifyGetRightsTicket_data_t_m_ServerMod_get(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyGetRightsTicket_data_t_m_Signature_get")]
+  public static extern string cuLoginService_NotifyGetRightsTicket_data_t_m_Signature_get(HandleRef jarg1);
 
   [DllImport("cuCSDll", EntryPoint="CSharp_cuLoginService_NotifyListFriends_data_tUpcast")]
   public static extern IntPtr cuLoginService_NotifyListFriends_data_tUpcast(IntPtr jarg1);
@@ -2281,6 +2320,21 @@ class cuCSDllPINVOKE {
   [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_NotifyGameCatalogueUpdateInfo_data_t_m_rErr_set")]
   public static extern void cuUpdateClientService_NotifyGameCatalogueUpdateInfo_data_t_m_rErr_set(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_NotifyGameClientUpdateInfo_data_tUpcast")]
+  public static extern IntPtr cuUpdateClientService_NotifyGameClientUpdateInfo_data_tUpcast(IntPtr jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_GetType")]
+  public static extern int cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_GetType(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_m_ListPatchInfo_get")]
+  public static extern IntPtr cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_m_ListPatchInfo_get(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_m_VersionNumber_get")]
+  public static extern int cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_m_VersionNumber_get(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_m_rErr_get")]
+  public static extern IntPtr cuUpdateClientService_NotifyGameClientUpdateInfo_data_t_m_rErr_get(HandleRef jarg1);
+
   [DllImport("cuCSDll", EntryPoint="CSharp_cuUpdateClientService_RequestGameCatalogueUpdateInfo")]
   public static extern uint cuUpdateClientService_RequestGameCatalogueUpdateInfo(HandleRef jarg1, int jarg2, int jarg3);
 
@@ -2509,6 +2563,9 @@ class cuCSDllPINVOKE {
   [DllImport("cuCSDll", EntryPoint="CSharp_delete_cuLoginService_NotifyGetMyNickname_data_t")]
   public static extern void delete_cuLoginService_NotifyGetMyNickname_data_t(HandleRef jarg1);
 
+  [DllImport("cuCSDll", EntryPoint="CSharp_delete_cuLoginService_NotifyGetRightsTicket_data_t")]
+  public static extern void delete_cuLoginService_NotifyGetRightsTicket_data_t(HandleRef jarg1);
+
   [DllImport("cuCSDll", EntryPoint="CSharp_delete_cuLoginService_NotifyListFriends_data_t")]
   public static extern void delete_cuLoginService_NotifyListFriends_data_t(HandleRef jarg1);
 
@@ -2667,6 +2724,9 @@ class cuCSDllPINVOKE {
 
   [DllImport("cuCSDll", EntryPoint="CSharp_delete_cuUpdateClientService_NotifyGameCatalogueUpdateInfo_data_t")]
   public static extern void delete_cuUpdateClientService_NotifyGameCatalogueUpdateInfo_data_t(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_delete_cuUpdateClientService_NotifyGameClientUpdateInfo_data_t")]
+  public static extern void delete_cuUpdateClientService_NotifyGameClientUpdateInfo_data_t(HandleRef jarg1);
 
   [DllImport("cuCSDll", EntryPoint="CSharp_delete_cunConnection")]
   public static extern void delete_cunConnection(HandleRef jarg1);
@@ -3294,6 +3354,12 @@ class cuCSDllPINVOKE {
 
   [DllImport("cuCSDll", EntryPoint="CSharp_mcFileInfoStd_m_strFilename_set")]
   public static extern void mcFileInfoStd_m_strFilename_set(HandleRef jarg1, string jarg2);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_mcLocInterface_GetText")]
+  public static extern bool mcLocInterface_GetText(HandleRef jarg1, string jarg2, HandleRef jarg3);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_mcLocInterface_LoadFile")]
+  public static extern bool mcLocInterface_LoadFile(HandleRef jarg1, string jarg2);
 
   [DllImport("cuCSDll", EntryPoint="CSharp_mcPackHeaderStd_m_Hash_get")]
   public static extern IntPtr mcPackHeaderStd_m_Hash_get(HandleRef jarg1);
@@ -4561,6 +4627,9 @@ class cuCSDllPINVOKE {
   [DllImport("cuCSDll", EntryPoint="CSharp_new_ServerKey")]
   public static extern IntPtr new_ServerKey();
 
+  [DllImport("cuCSDll", EntryPoint="CSharp_new_StringVector__SWIG_0")]
+  public static extern IntPtr new_StringVector__SWIG_0();
+
   [DllImport("cuCSDll", EntryPoint="CSharp_new_bacCitySaveInfo")]
   public static extern IntPtr new_bacCitySaveInfo();
 
@@ -4605,6 +4674,9 @@ class cuCSDllPINVOKE {
 
   [DllImport("cuCSDll", EntryPoint="CSharp_new_bpPlayer")]
   public static extern IntPtr new_bpPlayer();
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_new_cnCurl")]
+  public static extern IntPtr new_cnCurl();
 
   [DllImport("cuCSDll", EntryPoint="CSharp_new_cnFileInfo")]
   public static extern IntPtr new_cnFileInfo();
@@ -4881,6 +4953,9 @@ class cuCSDllPINVOKE {
 
   [DllImport("cuCSDll", EntryPoint="CSharp_new_mcFileInfoStd__SWIG_1")]
   public static extern IntPtr new_mcFileInfoStd__SWIG_1(HandleRef jarg1);
+
+  [DllImport("cuCSDll", EntryPoint="CSharp_new_mcLocInterface")]
+  public static extern IntPtr new_mcLocInterface();
 
   [DllImport("cuCSDll", EntryPoint="CSharp_new_mcPackHeaderStd__SWIG_0")]
   public static extern IntPtr new_mcPackHeaderStd__SWIG_0();

@@ -29,4 +29,19 @@ public class mcLocInterface : IDisposable {
     }
   }
 
+  public mcLocInterface() : this(cuCSDllPINVOKE.new_mcLocInterface(), true) {
+  }
+
+  public bool LoadFile(string _Filename) {
+    bool ret = cuCSDllPINVOKE.mcLocInterface_LoadFile(swigCPtr, _Filename);
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool GetText(string _LocKey, BytesVector _Buffer) {
+    bool ret = cuCSDllPINVOKE.mcLocInterface_GetText(swigCPtr, _LocKey, BytesVector.getCPtr(_Buffer));
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
