@@ -1,0 +1,11 @@
+using System;
+using Xunit;
+
+public class LauncherTests
+{
+    [Fact]
+    public void Smoke()
+    {
+        Assert.Equal(2, 1 + 1);
+    }
+}
