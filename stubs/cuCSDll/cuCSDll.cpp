@@ -591,7 +591,7 @@ EXPORT void CSharp_delete_cnCurl(Curl* _c) { delete _c; }
 EXPORT int CSharp_cnCurl_TransferFile(Curl* _c, const char* _url, const char* _local, int _size, int _type) {
     std::lock_guard<std::mutex> g(_c->lock);
     for (Job& j : _c->jobs)
-        if (j.local == str(_local) && j.status != JOB_ERROR && j.status != JOB_STOPPED) return CURL_RESULT_ALREADY_BEINGPROCESSED;
+        if (j.local == str(_local) && (j.status == JOB_QUEUED || j.status == JOB_RUNNING)) return CURL_RESULT_ALREADY_BEINGPROCESSED;
     std::string local = slashes(str(_local));
     size_t slash = local.rfind('/');
     if (!mkdirs(userPath(slash == std::string::npos ? "" : local.substr(0, slash)))) return CURL_RESULT_FAILED;

@@ -623,7 +623,7 @@ namespace CXL_Launcher
 				bool connectionSucceeded = false;
 				try
 				{
-					System.Net.Sockets.TcpClient clnt = new System.Net.Sockets.TcpClient("www.google.com", 80);
+					System.Net.Sockets.TcpClient clnt = new System.Net.Sockets.TcpClient(cuConfig.Instance.InternetHost, 80);
 					clnt.Close();
 					connectionSucceeded = true;
 				}

@@ -500,7 +500,7 @@ namespace CXL_Launcher
             TcpClient clientNet;
             try
             {
-                clientNet = new TcpClient("www.google.com", 80);
+                clientNet = new TcpClient(cuConfig.Instance.InternetHost, 80);
                 clientNet.Close();
                 bNetworkOn = true;
             }
