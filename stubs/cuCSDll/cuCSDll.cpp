@@ -81,11 +81,8 @@ static bool mkdirs(const std::string& _path) {
 EXPORT void CSharp_StoreDirName(const char* _name) { g_UserDir = str(_name); }
 EXPORT char* CSharp_GetUserDirName() { return dup(g_UserDir); }
 
-EXPORT int CSharp_MkDir(const char* _dir, int _type) {
-    if (_type == 0) return mkdirs(slashes(str(_dir)));       // E_INSTALL: beside the program
-    if (_type == 3) return mkdirs(userPath(str(_dir)));      // E_LOCAL_APPDATA
-    return 0;
-}
+// Only E_LOCAL_APPDATA (3), the folder type the launcher asks for.
+EXPORT int CSharp_MkDir(const char* _dir, int _type) { return _type == 3 && mkdirs(userPath(str(_dir))); }
 
 // ---- Constants read by the cuCSDll class when it is first used --------------------------------
 #define CONSTANT(name, value) EXPORT int CSharp_##name##_get() { return value; }
