@@ -126,6 +126,47 @@ public class LauncherTests
 		});
 	}
 
+	[Fact]
+	public void DownloadThatCannotBeStoredShowsTheWriteError()
+	{
+		Ui.Run(() =>
+		{
+			Launcher.Start();
+			Directory.CreateDirectory(Launcher.UserDir);
+			File.WriteAllText(Path.Combine(Launcher.UserDir, "download"), "not a folder");
+			Launcher.Open();
+			Launcher.LogIn("player3", "secret3");
+			Assert.True(Ui.Pump(() => Launcher.Find<Label>("lblProgressInfo").Text == "Error while writing the updates to disk.", 30));
+			Assert.False(Launcher.Find<ProgressBar>("progressBarDownload").Visible);
+			Assert.Equal("Play", Launcher.Find<Button>("BtnLaunch").Text);
+		});
+	}
+
+	static string TimeRemaining(int _already, int _total, double _seconds)
+	{
+		cuLauncher.Instance.m_PatchInfoList.m_AlreadyDownloadedSize = _already;
+		cuLauncher.Instance.m_PatchInfoList.m_TotalSize = _total;
+		cuLauncher.Instance.m_DownloadStartDate = DateTime.Now.AddSeconds(-_seconds);
+		typeof(UpdateForm).GetMethod("ComputeRemainingTime", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(UpdateForm.Instance, null);
+		return Launcher.Find<Label>("labelTimeRemaining").Text;
+	}
+
+	[Fact]
+	public void TimeRemainingFollowsTheAverageRate()
+	{
+		Ui.Run(() =>
+		{
+			Launcher.Start();
+			Launcher.Open();
+			const int MB = 1024 * 1024;
+			Assert.Equal("", TimeRemaining(MB, 100 * MB, 3));
+			Assert.Equal("Estimating time remaining...", TimeRemaining(0, 100 * MB, 10));
+			Assert.Equal("3 min 0 s remaining - 10.0 MB of 100.0 MB (512 KB/s)", TimeRemaining(10 * MB, 100 * MB, 20.0001));
+			Assert.Equal("30 s remaining - 512 KB of 2.0 MB (51 KB/s)", TimeRemaining(MB / 2, 2 * MB, 10.0001));
+			Assert.Equal("1 h 5 min 0 s remaining - 10.0 MB of 400.0 MB (102 KB/s)", TimeRemaining(10 * MB, 400 * MB, 100.0001));
+		});
+	}
+
 	static void WriteTicket(string _login, string _password, params string[] _rights)
 	{
 		StringVector rights = new StringVector();

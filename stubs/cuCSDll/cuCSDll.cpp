@@ -538,7 +538,7 @@ EXPORT unsigned CSharp_cuBackupAnticheatService_SetStatusTransfer(Service* _s, c
 // Each transfer runs in its own thread through libcurl into the user folder; the file gets its name
 // only once it is complete.
 enum { JOB_NONE, JOB_QUEUED, JOB_RUNNING, JOB_COMPLETED, JOB_STOPPED, JOB_ERROR };
-enum { CURL_RESULT_OK = 1, CURL_RESULT_FAILED = 3, CURL_RESULT_ALREADY_BEINGPROCESSED = 4 };
+enum { CURL_RESULT_OK = 1, CURL_RESULT_ALREADY_BEINGPROCESSED = 4 };
 
 struct Job {
     std::string url, local, name;
@@ -591,7 +591,7 @@ EXPORT int CSharp_cnCurl_TransferFile(Curl* _c, const char* _url, const char* _l
         if (j.local == str(_local) && (j.status == JOB_QUEUED || j.status == JOB_RUNNING)) return CURL_RESULT_ALREADY_BEINGPROCESSED;
     std::string local = slashes(str(_local));
     size_t slash = local.rfind('/');
-    if (!mkdirs(userPath(slash == std::string::npos ? "" : local.substr(0, slash)))) return CURL_RESULT_FAILED;
+    mkdirs(userPath(slash == std::string::npos ? "" : local.substr(0, slash)));   // a failure shows as a write error
     _c->jobs.push_back(Job());
     Job* job = &_c->jobs.back();
     job->url = str(_url);
