@@ -279,6 +279,25 @@ public class LauncherTests
 	}
 
 	[Fact]
+	public void OptionsEditTheBinariesAndSaveThem()
+	{
+		Ui.Run(() =>
+		{
+			Launcher.Start();
+			cuLauncher.Instance.CreateDirs();
+			OptionForm options = new OptionForm();
+			options.Shown += delegate
+			{
+				Ui.Find<TextBox>(options, "txtGameBinary").Text = "/opt/game/game.exe";
+				Ui.Find<Button>(options, "btnOK").PerformClick();
+			};
+			Assert.Equal(DialogResult.OK, options.ShowDialog());
+		});
+		Launcher.Start("en", false);
+		Assert.Equal("/opt/game/game.exe", cuGameConf.Instance.GameBinary);
+	}
+
+	[Fact]
 	public void LinksFollowTheTargetAndTheLanguage()
 	{
 		Launcher.Start("fr");
