@@ -77,9 +77,4 @@ static class Ui
 		_control.GetType().GetMethod(_method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { _args.GetType() }, null)
 			.Invoke(_control, new object[] { _args });
 	}
-
-	public static object Field(object _target, string _name)
-	{
-		return _target.GetType().GetField(_name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(_target);
-	}
 }

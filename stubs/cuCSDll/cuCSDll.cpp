@@ -36,7 +36,6 @@
 
 struct Obj {
     int type = 0;
-    unsigned reqId = 0;
     std::map<std::string, std::string> v;
     std::map<std::string, Obj*> o;
     std::vector<std::string> strs;
