@@ -157,7 +157,8 @@ public class CustomUITests
 			Assert.True(layers.IsOpen);
 			properties.Open();
 			Assert.True(boxes[0].Checked);
-			layers.Close();
+			Ui.Find<Button>(layers, "buttonClose").PerformClick();
+			Assert.False(layers.IsOpen);
 			Assert.False(boxes[1].Checked);
 		});
 	}

@@ -14,7 +14,7 @@ public class ExampleForm : Form
 	public TreeManager Tree = new TreeManager();
 	public SourceGrid.Grid Grid = new SourceGrid.Grid();
 	public Divelements.SandRibbon.RibbonChunk Ribbon = new Divelements.SandRibbon.RibbonChunk();
-	public TD.SandDock.DockContainer Dock = new TD.SandDock.DockContainer();
+	public TD.SandDock.DockContainer DockArea = new TD.SandDock.DockContainer();
 
 	public ExampleForm()
 	{
@@ -49,16 +49,16 @@ public class ExampleForm : Form
 
 		Ribbon.Location = new Point(330, 70);
 		Ribbon.Size = new Size(420, 30);
-		Dock.Location = new Point(330, 110);
-		Dock.Size = new Size(420, 300);
+		DockArea.Location = new Point(330, 110);
+		DockArea.Size = new Size(420, 300);
 		foreach (string name in new[] { "Properties", "Layers" })
 		{
 			TD.SandDock.DockableWindow window = new TD.SandDock.DockableWindow();
 			window.Text = name;
 			window.Size = new Size(400, 120);
-			Dock.Controls.Add(window);
+			DockArea.Controls.Add(window);
 		}
-		Controls.AddRange(new Control[] { Slider, SliderValue, Tree, Grid, Ribbon, Dock });
+		Controls.AddRange(new Control[] { Slider, SliderValue, Tree, Grid, Ribbon, DockArea });
 		Shown += delegate { new DockableWindowController().CreateCheckboxesInRibbonChunk(Ribbon, Controls); };
 	}
 

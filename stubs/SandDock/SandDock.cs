@@ -21,8 +21,8 @@ namespace TD.SandDock
 	}
 
 	/// <summary>
-	/// A window with a caption; closing hides it and opening shows it again, each raising
-	/// VisibleChanged.
+	/// A window with a caption and its close button; closing hides it and opening shows it again,
+	/// each raising VisibleChanged.
 	/// </summary>
 	public class DockableWindow : Panel
 	{
@@ -31,6 +31,10 @@ namespace TD.SandDock
 		public DockableWindow()
 		{
 			Padding = new Padding(0, 18, 0, 0);
+			Button close = new Button { Name = "buttonClose", Text = "x", Size = new Size(18, 16), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+			close.Location = new Point(Width - close.Width - 1, 1);
+			close.Click += delegate { Close(); };
+			Controls.Add(close);
 		}
 
 		public bool IsOpen
