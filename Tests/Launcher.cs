@@ -51,7 +51,7 @@ static class Launcher
 
 	public static string UserDir
 	{
-		get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SelteRen", "Cities XL"); }
+		get { return Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\" + cuCSDll.GetUserDirName(); }
 	}
 
 	/// <summary>
@@ -64,14 +64,14 @@ static class Launcher
 		if (cnx.GetValue(null) != null) ((cunConnection)cnx.GetValue(null)).Disconnect();
 		foreach (string name in new[] { "m_Cnx", "m_logHelper", "m_Curl" })
 			typeof(cuLauncher).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
-		if (_newUser && Directory.Exists(UserDir)) Directory.Delete(UserDir, true);
 		cuLauncher.Instance = (cuLauncher)Activator.CreateInstance(typeof(cuLauncher), true);
 		cuGameConf.Instance = (cuGameConf)Activator.CreateInstance(typeof(cuGameConf), true);
 
 		cuVersion.Instance.Load();
 		cuLauncher.Instance.m_Language = _language;
 		cuConfig.Instance.Load();
-		cuCSDll.StoreDirName("SelteRen\\Cities XL");
+		cuCSDll.StoreDirName("Launcher\\Tests");
+		if (_newUser && Directory.Exists(UserDir)) Directory.Delete(UserDir, true);
 		cuGameConf.LoadConf();
 		if (!String.IsNullOrEmpty(cuGameConf.Instance.Language))
 			cuLauncher.Instance.m_Language = cuGameConf.Instance.Language;

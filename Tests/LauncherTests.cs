@@ -226,7 +226,12 @@ public class LauncherTests
 			WriteTicket("player5", "pass5", "r_edition_full");
 			Launcher.LogIn("player5", "pass5");
 			Assert.True(Launcher.Find<Panel>("panelUpdate").Visible);
-			cuLauncher.Instance.Launch();
+			Button play = Launcher.Find<Button>("BtnLaunch");
+			Assert.True(Ui.Pump(() => play.Visible && play.Enabled));
+			play.PerformClick();
+			// Takes the quit message that Application.Exit posts, as the program's own loop would.
+			Application.DoEvents();
+			Assert.Empty(Application.OpenForms);
 		});
 		Assert.True(Ui.Pump(() => File.Exists(args), 20));
 		Ui.Pump(() => File.ReadAllLines(args).Length == 5, 5);
