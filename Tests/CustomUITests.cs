@@ -131,6 +131,15 @@ public class CustomUITests
 			((TreeLabel)Label(root)).EventUpDown += ud => pressed = ud;
 			((TreeLabel)Label(root)).buttonUp.PerformClick();
 			Assert.Equal(TreeLabel.UpDown.Up, pressed);
+
+			// In a manager too short for its windows, the window that opens is scrolled to the top.
+			TreeManager scrolled = new TreeManager { Width = 300, MaximumSize = new Size(300, 2 * header) };
+			TreeWindow[] windows = Enumerable.Range(0, 4).Select(i => new TreeWindow { LabelText = "w" + i }).ToArray();
+			foreach (TreeWindow window in windows) scrolled.AddTreeWindow(window);
+			new TreeWindow("content", windows[1], new Label());
+			Host(scrolled);
+			ClickArrow(windows[1]);
+			Assert.Equal(0, windows[1].Top);
 		});
 	}
 

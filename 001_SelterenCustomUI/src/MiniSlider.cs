@@ -176,6 +176,7 @@ namespace Selteren.CustomUI
                 p1.X += deltaXPerTick;
                 p2.X += deltaXPerTick;
             }
+            barPen1.Dispose();
         }
 
         /// <summary>

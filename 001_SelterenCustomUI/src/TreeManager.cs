@@ -28,7 +28,7 @@ namespace Selteren.CustomUI
             AdjustSizeToFitChilds();
 
             Control c = sender as Control;
-            panel1.AutoScrollPosition = panel1.PointToClient(c.PointToScreen(c.Location));
+            panel1.AutoScrollPosition = panel1.PointToClient(c.Parent.PointToScreen(c.Location));
         }
 
         public void AdjustSizeToFitChilds()

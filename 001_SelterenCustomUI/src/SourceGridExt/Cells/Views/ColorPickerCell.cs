@@ -45,7 +45,7 @@ namespace Selteren.CustomUI.SourceGridExt.Cells.Views
             Brush b = graphics.BrushsCache.GetBrush(PickedColor);
 
 
-            graphics.Graphics.FillRegion(b, new Region(r));
+            using (Region region = new Region(r)) graphics.Graphics.FillRegion(b, region);
             //now draw a black one-pixel border too
             Pen p = graphics.PensCache.GetPen(Color.Black, 1, DashStyle.Solid);
 
