@@ -99,6 +99,14 @@ public class LauncherTests
 			Assert.True(cuLauncher.Instance.m_bIsLogged);
 			Assert.NotEqual("", cuLauncher.Instance.m_strCookie);
 			Assert.False(File.Exists(cuLauncher.Instance.GetLogHelper().BuildTicketFilename("player1")));
+
+			// A login that throws shows its error, then gives the form back.
+			((System.ComponentModel.BackgroundWorker)typeof(UpdateForm).GetField("backgroundWorkerLogin", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(UpdateForm.Instance)).WorkerReportsProgress = false;
+			Timer answer = new Timer { Interval = 100 };
+			answer.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Error").ToList()) f.Close(); };
+			answer.Start();
+			Assert.Equal("Login error: logLoginEError_NOTSET", Launcher.LogIn("player1", "secret1"));
+			answer.Stop();
 		});
 	}
 
@@ -264,23 +272,23 @@ public class LauncherTests
 		cuLauncher.Instance.CreateDirs();
 		cuGameConf.Instance.Login = "player9";
 		cuGameConf.Instance.Password = "secret";
-		cuGameConf.Instance.GameBinary = "game.exe";
+		cuGameConf.Instance.GameBinary = "jeu_é.exe";
 		cuGameConf.Instance.Host = "beta";
 		cuGameConf.Instance.SaveConf();
 		Launcher.Start("en", false);
 		Assert.Equal("player9", cuGameConf.Instance.Login);
-		Assert.Equal("game.exe", cuGameConf.Instance.GameBinary);
+		Assert.Equal("jeu_é.exe", cuGameConf.Instance.GameBinary);
 		Assert.Equal("", cuGameConf.Instance.Password);
 		// Only the developer mode keeps a saved host.
 		Assert.Equal(cuConfig.Instance.DefaultHost, cuGameConf.Instance.Host);
 
 		Directory.CreateDirectory("live");
 		cuCatalog catalog = new cuCatalog();
-		catalog.Files.Add(new cuCatFile { FileName = "data.pak", Builds = { new cuCatBuild { Version = 101, Archive = "patch_101.exe", CatVersion = 3 } } });
+		catalog.Files.Add(new cuCatFile { FileName = "données.pak", Builds = { new cuCatBuild { Version = 101, Archive = "patch_101.exe", CatVersion = 3 } } });
 		catalog.Save();
 		cuCatalog loaded = new cuCatalog();
 		loaded.Load();
-		Assert.Equal("patch_101.exe", loaded.Files.Single(f => f.FileName == "data.pak").Builds.Single().Archive);
+		Assert.Equal("patch_101.exe", loaded.Files.Single(f => f.FileName == "données.pak").Builds.Single().Archive);
 	}
 
 	[Fact]

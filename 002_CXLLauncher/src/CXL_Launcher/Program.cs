@@ -90,7 +90,7 @@ namespace CXL_Launcher
                 // Ignore the current process
                 if (process.Id != current.Id)
                 {
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == current.MainModule.FileName)
+                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
                     {
                         // Return the other process instance.
                         return process;

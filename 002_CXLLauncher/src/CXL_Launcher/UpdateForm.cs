@@ -602,9 +602,9 @@ namespace CXL_Launcher
 			}
 			catch (Exception ex)
 			{
-				// If an exception is caught here, e.Result stays null, and the cast in
-				// WorkerCompletedLogin depends on it.
+				// A fresh result (code NOTSET) lets WorkerCompletedLogin show a login error.
 				MessageL.PopError(ex.Message); 
+				e.Result = new logError();
 			}
 		}
 

@@ -151,8 +151,7 @@ namespace CXL_Launcher
 				try
 				{
 					XmlSerializer mySerializer = new XmlSerializer(typeof(cuGameConf));
-					// ASCII encoding turns non-ASCII characters in settings into '?' on disk.
-					XmlTextWriter myWriter = new XmlTextWriter (myFile, Encoding.ASCII);
+					XmlTextWriter myWriter = new XmlTextWriter (myFile, Encoding.UTF8);
 					myWriter.Formatting = Formatting.Indented;
 					myWriter.Indentation = 4;
 					mySerializer.Serialize(myWriter, this);
@@ -195,9 +194,8 @@ namespace CXL_Launcher
 				try
 				{
 					XmlSerializer mySerializer = new XmlSerializer(typeof(cuGameConf));
-					// This reader opens the path itself; myFile only serves to raise
-					// FileNotFoundException early.
-					XmlTextReader myReader = new XmlTextReader(path);
+					// This reader reads myFile, which is closed below even when deserializing fails.
+					XmlTextReader myReader = new XmlTextReader(myFile);
 					// No resolver, so external entities and DTDs in the file are not fetched.
 					myReader.XmlResolver = null;
 					// Call the Deserialize method and cast to the object type.
@@ -252,7 +250,7 @@ namespace CXL_Launcher
 				try
 				{
 					XmlSerializer mySerializer = new XmlSerializer(typeof(cuCatalog));
-					XmlTextWriter myWriter = new XmlTextWriter (myFile, Encoding.ASCII);
+					XmlTextWriter myWriter = new XmlTextWriter (myFile, Encoding.UTF8);
 					myWriter.Formatting = Formatting.Indented;
 					myWriter.Indentation = 4;
 					mySerializer.Serialize(myWriter, this);
