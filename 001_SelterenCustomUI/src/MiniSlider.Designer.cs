@@ -60,7 +60,7 @@ namespace Selteren.CustomUI
             this.Controls.Add(this.label1);
             this.Name = "MiniSlider";
             this.Size = new System.Drawing.Size(251, 57);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.MiniBar_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.MiniSlider_Paint);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.MiniSlider_MouseMove);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.MiniSlider_KeyUp);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.MiniSlider_MouseDown);

@@ -132,7 +132,7 @@ namespace Selteren.CustomUI
             get { return Width - 15; }
         }
 
-        private void MiniBar_Paint(object sender, PaintEventArgs e)
+        private void MiniSlider_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
 
@@ -158,7 +158,7 @@ namespace Selteren.CustomUI
             g.DrawImage(cursorImage, cursorLoc);
 
             Pen barPen1 = new Pen(Color.FromArgb(255, 200, 200, 200));
-            float deltaXPerTick = (float)(RightBound - LeftBound) / (float)(tickCount - 1);
+            float deltaXPerTick = (float)(RightBound - LeftBound) / (tickCount - 1);
 
             PointF p1 = new PointF(LeftBound + 1, 30);
             PointF p2 = new PointF(p1.X, 33);
@@ -213,7 +213,7 @@ namespace Selteren.CustomUI
             if (snap)
             {
                 float p = cursorPos - LeftBound;
-                float deltaXPerTick = (float)(RightBound - LeftBound) / (float)(tickCount - 1);
+                float deltaXPerTick = (float)(RightBound - LeftBound) / (tickCount - 1);
                 // For a 224-pixel span and 4 ticks, an offset of 100 gives round(1.34) = 1, so the
                 // cursor lands at 74.67.
                 p = (float)Math.Round(p / deltaXPerTick) * deltaXPerTick;
@@ -237,12 +237,7 @@ namespace Selteren.CustomUI
         /// </summary>
         private float ComputeProgress()
         {
-            float lowP = LeftBound;
-            float highP = RightBound;
-            float progressPos = cursorPos;
-
-            float deltaP = highP - lowP;
-            return (progressPos - lowP) / deltaP;
+            return (cursorPos - LeftBound) / (RightBound - LeftBound);
         }
 
         private void MiniSlider_MouseDown(object sender, MouseEventArgs e)

@@ -24,11 +24,11 @@ namespace Selteren.GameEditor
         {
             foreach (Control control in _formControls)
             {
-                DockContainer dockContainder = control as DockContainer;
+                DockContainer dockContainer = control as DockContainer;
 
-                if (dockContainder != null)
+                if (dockContainer != null)
                 {
-                    foreach (Control crtControl in dockContainder.Controls)
+                    foreach (Control crtControl in dockContainer.Controls)
                     {
                         DockableWindow dockableWindow = crtControl as DockableWindow;
 
@@ -88,7 +88,7 @@ namespace Selteren.GameEditor
 
             public void DockableWindowVisibleChanged(object sender, EventArgs e)
             {
-                if (!(m_Lock))
+                if (!m_Lock)
                 {
                     // Follows IsOpen rather than Visible.
                     Checked = m_dockableWindow.IsOpen;
