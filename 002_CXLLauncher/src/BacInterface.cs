@@ -432,8 +432,7 @@ public enum bacBackupAntiCheatEError {
   /// <summary>
   /// COUNT is the number of real values and not itself a valid error.
   /// </summary>
-  bacBackupAntiCheatEError_COUNT,
-  bacBackupAntiCheatEError_None = bacBackupAntiCheatEError_SUCCESS
+  bacBackupAntiCheatEError_COUNT
 }
 
 public enum bacBackupAntiCheatEStatusTransfer {

@@ -68,9 +68,7 @@ public enum logLoginEError
 	logLoginEError_SUCCESS,
 	logLoginEError_NEED_FULL_LOGIN,
 	logLoginEError_MAX_PLAYER_REACHED,
-	logLoginEError_COUNT,
-	logLoginEError_ACCESS_DENIED = logLoginEError_INVALID_LOGINPASSWORD,
-	logLoginEError_NO_CONNECTION = logLoginEError_SERVICENOTAVAILABLE
+	logLoginEError_COUNT
 }
 public enum logTicketEError
 {
@@ -195,7 +193,5 @@ public enum upcliEErrCode
 	upcliEErrCode_VERSION_NOT_ACTIVE,
 	upcliEErrCode_CLIENT_UPTODATE,
 	upcliEErrCode_SUCCESS,
-	upcliEErrCode_COUNT,
-	upcliEErrCode_OK = upcliEErrCode_SUCCESS,
-	upcliEErrCode_NetworkError = upcliEErrCode_SERVICENOTAVAILABLE
+	upcliEErrCode_COUNT
 }

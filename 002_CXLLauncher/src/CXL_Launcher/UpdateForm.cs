@@ -612,7 +612,7 @@ namespace CXL_Launcher
 		{
 			logError logResult = (logError)e.Result;
 
-			if (logResult.m_nCode == (int)logLoginEError.logLoginEError_NO_CONNECTION)
+			if (logResult.m_nCode == (int)logLoginEError.logLoginEError_SERVICENOTAVAILABLE)
 			{
 
 				cuLauncher.Instance.ResetCnx();
@@ -706,7 +706,7 @@ namespace CXL_Launcher
 						case (int)logLoginEError.logLoginEError_ALREADY_CONNECTED:
 							labelError.Text = cuLocalization.GetText("L_ALREADY_CONNECTED");
 							break;
-						case (int)logLoginEError.logLoginEError_ACCESS_DENIED:
+						case (int)logLoginEError.logLoginEError_INVALID_LOGINPASSWORD:
 							labelError.Text = cuLocalization.GetText("L_INVALID_LOGINPASSWORD");
 							break;
 						case (int)logLoginEError.logLoginEError_NEED_FULL_LOGIN:

@@ -10,10 +10,7 @@ namespace csNetCommon
 	{
 		eConnect_Success,
 		eConnect_Failed,
-		eConnect_Disconnected,
-		Connected = eConnect_Success,
-		NotConnected = eConnect_Failed,
-		NoInternetConnection = eConnect_Disconnected
+		eConnect_Disconnected
 	}
 
 	/// <summary>
@@ -94,7 +91,7 @@ namespace csNetCommon
 
 		public string GetWebURL(ConnectionStatus _eStatus)
 		{
-			return BuildURL(_eStatus == ConnectionStatus.Connected ? m_Target.WebURL : m_Target.OfflineURL);
+			return BuildURL(_eStatus == ConnectionStatus.eConnect_Success ? m_Target.WebURL : m_Target.OfflineURL);
 		}
 
 		/// <summary>
@@ -102,7 +99,7 @@ namespace csNetCommon
 		/// </summary>
 		public bool IsURLLauncher(string _strURL)
 		{
-			string strURL = GetWebURL(ConnectionStatus.Connected);
+			string strURL = GetWebURL(ConnectionStatus.eConnect_Success);
 			return !String.IsNullOrEmpty(strURL) && _strURL.StartsWith(new Uri(strURL).GetLeftPart(UriPartial.Authority));
 		}
 

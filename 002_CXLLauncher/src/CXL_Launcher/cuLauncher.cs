@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using ThriftApi;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Net.Sockets;
@@ -145,7 +144,7 @@ namespace CXL_Launcher
 
         public void Login(BackgroundWorker worker, DoWorkEventArgs e, string _strLogin, string _strPassword, ref logError _OutError)
         {
-            if (m_ConnectionStatus != ConnectionStatus.Connected)
+            if (m_ConnectionStatus != ConnectionStatus.eConnect_Success)
             {
                 ResetCnx();
             }
@@ -168,14 +167,14 @@ namespace CXL_Launcher
             if (cont == null)
             {
                 Console.WriteLine("Can't get Login message, no response from the server");
-                _OutError.m_nCode = (int)logEErrCode.logEErrCode_TimedOut;
+                _OutError.m_nCode = (int)logLoginEError.logLoginEError_SERVICENOTAVAILABLE;
                 return;
             }
 
             cuLoginService_NotifyLogin_data_t loginData = new cuLoginService_NotifyLogin_data_t(cunContainer.getCPtr(cont).Handle, false);
             _OutError = loginData.m_Error;
 
-            m_bIsLogged = loginData.m_Error.m_nCode == (int)logEErrCode.logEErrCode_OK;
+            m_bIsLogged = loginData.m_Error.m_nCode == (int)logLoginEError.logLoginEError_SUCCESS;
             m_strCookie = loginData.m_strCookie;
             if (m_bIsLogged)
             {
@@ -211,7 +210,7 @@ namespace CXL_Launcher
             if (cont == null)
             {
                 Console.WriteLine("Can't get RightsTicket, no response from the server");
-                _Err.m_nCode = (int)logEErrCode.logEErrCode_TimedOut;
+                _Err.m_nCode = (int)logLoginEError.logLoginEError_SERVICENOTAVAILABLE;
                 return false;
             }
 
@@ -221,7 +220,7 @@ namespace CXL_Launcher
             if (0 == getRightTicket.m_RightsTicket.Count && string.IsNullOrEmpty(getRightTicket.m_Signature) && string.IsNullOrEmpty(getRightTicket.m_ServerMod) && string.IsNullOrEmpty(getRightTicket.m_ServerExp))
             {
                 Console.WriteLine("Error retrieving rights ticket");
-                _Err.m_nCode = (int)logEErrCode.logEErrCode_Error;
+                _Err.m_nCode = (int)logLoginEError.logLoginEError_FAILED;
                 return false;
             }
 
@@ -240,7 +239,7 @@ namespace CXL_Launcher
             {
                 Console.WriteLine("asset name = " + strRight);
             }
-            _Err.m_nCode = (int)logEErrCode.logEErrCode_OK;
+            _Err.m_nCode = (int)logLoginEError.logLoginEError_SUCCESS;
             return true;
         }
 
@@ -263,7 +262,7 @@ namespace CXL_Launcher
             upcliPatchInfoVector vPatchList = new upcliPatchInfoVector();
             CheckClientUpdateInfo(ref cErr, ref nVersion, ref vPatchList);
            
-            if (cErr.m_nCode == (int)upcliEErrCode.upcliEErrCode_OK)
+            if (cErr.m_nCode == (int)upcliEErrCode.upcliEErrCode_SUCCESS)
             {
                 Console.WriteLine("Latest available version is " + nVersion);
                 BuildPatchInfolist(vPatchList);
@@ -394,7 +393,7 @@ namespace CXL_Launcher
             if (cont == null)
             {
                 Console.WriteLine("Can't get ClientUpdateInfo, no response from the server");
-                _Err.m_nCode = (int)upcliEErrCode.upcliEErrCode_NetworkError;
+                _Err.m_nCode = (int)upcliEErrCode.upcliEErrCode_SERVICENOTAVAILABLE;
                 return;
             }
 
@@ -429,7 +428,7 @@ namespace CXL_Launcher
             }
 
             cuBackupAnticheatService_NotifyDownloadAuthorisation_data_t authorisation = new cuBackupAnticheatService_NotifyDownloadAuthorisation_data_t(cunContainer.getCPtr(cont).Handle, false);
-            if (authorisation.m_rError.m_nCode != (int)bacBackupAntiCheatEError.bacBackupAntiCheatEError_None)
+            if (authorisation.m_rError.m_nCode != (int)bacBackupAntiCheatEError.bacBackupAntiCheatEError_SUCCESS)
             {
                 Console.WriteLine("No ticket retrieved for " + _strFileName + System.Enum.GetNames(typeof(bacBackupAntiCheatEError))[authorisation.m_rError.m_nCode]);
             }
@@ -450,7 +449,7 @@ namespace CXL_Launcher
         {
             string strHost = cuGameConf.Instance.Host;
 			
-            if (cuLauncher.Instance.m_ConnectionStatus != ConnectionStatus.Connected)
+            if (cuLauncher.Instance.m_ConnectionStatus != ConnectionStatus.eConnect_Success)
 			{
 				strHost = "disconnected";
 			}
@@ -537,15 +536,15 @@ namespace CXL_Launcher
 
             if (bServerConnected)
             {
-                return ConnectionStatus.Connected;
+                return ConnectionStatus.eConnect_Success;
             }
             else
             {
                 if (!bNetworkOn)
                 {
-                    return ConnectionStatus.NoInternetConnection;
+                    return ConnectionStatus.eConnect_Disconnected;
                 }
-                return ConnectionStatus.NotConnected;
+                return ConnectionStatus.eConnect_Failed;
             }
         }
 
