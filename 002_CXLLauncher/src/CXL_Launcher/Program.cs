@@ -42,14 +42,14 @@ namespace CXL_Launcher
 
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-            foreach (string _args in Environment.GetCommandLineArgs())
+            foreach (string _arg in Environment.GetCommandLineArgs())
             {
-                if (_args == "-dev") cuLauncher.Instance.m_bModeDev = true;
+                if (_arg == "-dev") cuLauncher.Instance.m_bModeDev = true;
                 // "-lang=fr" sets the language to "fr". A bare "-lang" has no '=' part and leaves
                 // the language unchanged.
-                if (_args.StartsWith("-lang"))
+                if (_arg.StartsWith("-lang"))
                 {
-                    var _lang = _args.Split('=');
+                    var _lang = _arg.Split('=');
                     if (_lang.Length > 1)
                         cuLauncher.Instance.m_Language = _lang[1];
                 }

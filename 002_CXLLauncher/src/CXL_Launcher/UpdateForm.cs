@@ -17,8 +17,8 @@ namespace CXL_Launcher
 		[DllImportAttribute("user32.dll", CharSet = CharSet.Auto)]
 		public static extern bool ReleaseCapture();
 
-		const double OneMegaBytes = (1024.0 * 1024.0);
-		const double OneKiloBytes = (1024.0);
+		const double OneMegaBytes = 1024.0 * 1024.0;
+		const double OneKiloBytes = 1024.0;
 		const double MinimumSecondsBeforeETA = 5.0;
 
 		string m_Updater = "Updater.bat";
@@ -143,7 +143,7 @@ namespace CXL_Launcher
 		/// </summary>
 		private void ComputeRemainingTime()
 		{
-			double AlreadyToDownload = Convert.ToDouble(cuLauncher.Instance.m_PatchInfoList.m_AlreadyDownloadedSize);
+			double AlreadyDownloaded = Convert.ToDouble(cuLauncher.Instance.m_PatchInfoList.m_AlreadyDownloadedSize);
 			double TotalToDownload = Convert.ToDouble(cuLauncher.Instance.m_PatchInfoList.m_TotalSize);
 			TimeSpan DownloadTime = DateTime.Now - cuLauncher.Instance.m_DownloadStartDate;
 
@@ -157,7 +157,7 @@ namespace CXL_Launcher
 			{
 				// Despite its name, this holds bytes per second until it is divided by
 				// OneKiloBytes below. The remaining time must be computed before that division.
-				double KBytesPerSecond = AlreadyToDownload / DownloadTime.TotalSeconds;
+				double KBytesPerSecond = AlreadyDownloaded / DownloadTime.TotalSeconds;
 				// Zero means nothing has arrived yet. This branch also keeps the division that
 				// follows from producing an infinite time.
 				if (KBytesPerSecond == 0)
@@ -168,21 +168,21 @@ namespace CXL_Launcher
 				{
 					// The seconds are truncated to int. TotalHours is used below, so estimates of
 					// a day or more still show their full hour count.
-					TimeSpan RemainingTime = new TimeSpan(0, 0, (int)((TotalToDownload - AlreadyToDownload) / KBytesPerSecond));
+					TimeSpan RemainingTime = new TimeSpan(0, 0, (int)((TotalToDownload - AlreadyDownloaded) / KBytesPerSecond));
 					bool bMegaBytes;
 
 					KBytesPerSecond /= OneKiloBytes;
 					TotalToDownload /= OneMegaBytes;
 					// The downloaded amount is shown in MB above 1 MB and in KB otherwise. The
 					// total is always in MB, so each choice needs its own localized format string.
-					if (AlreadyToDownload > OneMegaBytes)
+					if (AlreadyDownloaded > OneMegaBytes)
 					{
-						AlreadyToDownload /= OneMegaBytes;
+						AlreadyDownloaded /= OneMegaBytes;
 						bMegaBytes = true;
 					}
 					else
 					{
-						AlreadyToDownload /= OneKiloBytes;
+						AlreadyDownloaded /= OneKiloBytes;
 						bMegaBytes = false;
 					}
 
@@ -194,7 +194,7 @@ namespace CXL_Launcher
 							// arguments, but it must not refer to an index past the ones passed
 							// here.
 							string strFormat = (bMegaBytes) ? cuLocalization.GetText("L_TIMEREMAINING_1") : cuLocalization.GetText("L_TIMEREMAINING_2");
-							str = String.Format(strFormat, RemainingTime.Seconds, AlreadyToDownload, TotalToDownload, KBytesPerSecond);
+							str = String.Format(strFormat, RemainingTime.Seconds, AlreadyDownloaded, TotalToDownload, KBytesPerSecond);
 						}
 						else
 						{
@@ -202,7 +202,7 @@ namespace CXL_Launcher
 							str = String.Format(strFormat,
 								RemainingTime.Minutes,
 								RemainingTime.Seconds,
-								AlreadyToDownload, TotalToDownload, KBytesPerSecond);
+								AlreadyDownloaded, TotalToDownload, KBytesPerSecond);
 						}
 					}
 					else
@@ -212,7 +212,7 @@ namespace CXL_Launcher
 							(Int32)(RemainingTime.TotalHours),
 							RemainingTime.Minutes,
 							RemainingTime.Seconds,
-							AlreadyToDownload, TotalToDownload, KBytesPerSecond);
+							AlreadyDownloaded, TotalToDownload, KBytesPerSecond);
 					}
 					labelTimeRemaining.Text = str;
 					Console.WriteLine(str);
@@ -233,25 +233,25 @@ namespace CXL_Launcher
 				m_vCurlFilesInfo.Clear();
 				cuLauncher.Instance.GetStatsCurl(ref m_vCurlFilesInfo);
 
-				int CurlError = 0, CurlMultiError = 0;
-				if (!cuLauncher.Instance.UpdatePatchInfoListCurl(m_vCurlFilesInfo, out CurlError, out CurlMultiError) || cuLauncher.Instance.m_bInternalError)
+				int CurlError = 0, HttpError = 0;
+				if (!cuLauncher.Instance.UpdatePatchInfoListCurl(m_vCurlFilesInfo, out CurlError, out HttpError) || cuLauncher.Instance.m_bInternalError)
 				{
-					// Curl code 23 is its write error, so the disk side is reported separately
-					// from network failures.
-					if (CurlError == 23)
+					// Curl's write error is reported apart from network failures, as it comes from
+					// the disk side.
+					if (CurlError == (int)eCurlCode.CURLE_WRITE_ERROR)
 					{
 						lblProgressInfo.Text = cuLocalization.GetText("L_DOWNLOADING_WRITE_ERROR");
 					}
-					else if (CurlError == 0)
+					else if (CurlError == (int)eCurlCode.CURLE_OK)
 					{
 						lblProgressInfo.Text = cuLocalization.GetText("L_DOWNLOADING_ERROR");
 					}
 					else
 					{
-						// Both the single and the multi curl codes are appended so the user can
-						// report them.
+						// Both the curl and the HTTP codes are appended so the user can report
+						// them.
 						lblProgressInfo.Text = cuLocalization.GetText("L_DOWNLOADING_ERROR") + " (" + Convert.ToString(CurlError) +
-												", " + Convert.ToString(CurlMultiError) + ")";
+												", " + Convert.ToString(HttpError) + ")";
 					}
 
 					progressBarDownload.Visible = false;
@@ -389,16 +389,16 @@ namespace CXL_Launcher
 			if (cuGameConf.Instance.m_bNeedRegistering)
 			{
 				cuGameConf.Instance.m_bNeedRegistering = false;
-				RegisterForm RegisterForm = new RegisterForm();
-				cuLauncher.Instance.m_Localization.TranslateControl(RegisterForm, true);
-				RegisterForm.ShowDialog(this);
+				RegisterForm registerForm = new RegisterForm();
+				cuLauncher.Instance.m_Localization.TranslateControl(registerForm, true);
+				registerForm.ShowDialog(this);
 			}
 		}
 
 		bool CheckLoginPassword(string _strLogin, string _strPassword)
 		{
 			// empty
-			if (!(!String.IsNullOrEmpty(_strLogin) && !String.IsNullOrEmpty(_strPassword)))
+			if (String.IsNullOrEmpty(_strLogin) || String.IsNullOrEmpty(_strPassword))
 			{
 				labelError.Text = cuLocalization.GetText("L_ENTER_LOGIN_PASSWORD");
 				return false;
@@ -727,9 +727,8 @@ namespace CXL_Launcher
 		{
 			cuLauncher.LoginStatus loginStatus = (cuLauncher.LoginStatus)e.ProgressPercentage;
 			labelError.Text = cuLauncher.Instance.LoginStatusGetString(loginStatus);
-			// Maps the status to 0..100, assuming the statuses run from 0 to 4. For example,
-			// status 2 gives 50.
-			progressLogin.Value = (int)loginStatus * 100 / 4;
+			// Maps the status to 0..100, Completed being 100. For example, status 2 gives 50.
+			progressLogin.Value = (int)loginStatus * 100 / (int)cuLauncher.LoginStatus.Completed;
 		}
 
 		private void OnClickRegister(object sender, LinkLabelLinkClickedEventArgs e)

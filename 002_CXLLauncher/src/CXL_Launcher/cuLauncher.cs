@@ -289,7 +289,7 @@ namespace CXL_Launcher
                     }
                 }
             }
-            else if (cErr.m_nCode == 7 || cErr.m_nCode == 6)
+            else if (cErr.m_nCode == (int)upcliEErrCode.upcliEErrCode_CLIENT_UPTODATE || cErr.m_nCode == (int)upcliEErrCode.upcliEErrCode_VERSION_NOT_ACTIVE)
             {
                 Console.WriteLine("Latest available version is " + nVersion);
             }
@@ -361,10 +361,8 @@ namespace CXL_Launcher
             string strTicket = GetTicket(_patchInfo.m_Patch.m_strFileName);
             if (strTicket != "")
             {
-                string strURL = strTicket;
                 string strLocalFileName = "download/" + _patchInfo.m_Patch.m_strFileName;
-                int nFileSize = _patchInfo.m_Patch.m_FileSize;
-                if (GetCurl().TransferFile(strURL, strLocalFileName, nFileSize, 8) == cnCurlEResult.CNCURL_ALREADY_BEINGPROCESSED)
+                if (GetCurl().TransferFile(strTicket, strLocalFileName, _patchInfo.m_Patch.m_FileSize, (int)cnCurlTransferType.cnCurlTransferType_PATCH_DOWNLOAD) == cnCurlEResult.CNCURL_ALREADY_BEINGPROCESSED)
                 {
                     return false;
                 }
@@ -412,7 +410,7 @@ namespace CXL_Launcher
 
         string GetTicket(string _strFileName)
         {
-            GetCnx().BackupAnticheat().RequestDownloadAuthorisation(_strFileName, 8);
+            GetCnx().BackupAnticheat().RequestDownloadAuthorisation(_strFileName, (int)bacBackupAntiCheatEFileType.bacBackupAntiCheatEFileType_AKAMAI_PATCH_DOWNLOAD);
 
             DateTime waitTime = DateTime.Now;
             cunContainer cont = null;
@@ -562,7 +560,7 @@ namespace CXL_Launcher
             // Reset
             _iCurlCode = 0;
             _iHttpCode = 0;
-            bool bChecksUpdateFailledSuccess = true;
+            bool bAllTransfersOk = true;
             foreach (cnFileInfo cFileInfo in _vFilesInfo)
             {
                 foreach (PatchInfo cPatchInfo in m_PatchInfoList.m_PatchInfo)
@@ -598,13 +596,13 @@ namespace CXL_Launcher
                 else if (cPatchInfo.m_eStatusCurl == cnJobTransferFileStatus.cnJobTransferFileStatus_ERROR)
                 {
                     Console.WriteLine("Downloading " + cPatchInfo.m_Patch.m_strFileName + ": ERROR!");
-                    bChecksUpdateFailledSuccess = false;
+                    bAllTransfersOk = false;
                     _iCurlCode = cPatchInfo.m_CURLcode;
                     _iHttpCode = cPatchInfo.m_HTTPcode;
                 }
                 m_PatchInfoList.m_AlreadyDownloadedSize += cPatchInfo.m_nBytesDownloaded;
             }
-            return bChecksUpdateFailledSuccess;
+            return bAllTransfersOk;
         }
         public class PatchInfoList
         {
