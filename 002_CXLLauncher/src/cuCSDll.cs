@@ -1,874 +1,131 @@
 using System;
-using System.Runtime.InteropServices;
 
-public class upcCityFullDesc : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  /// <summary>
-  /// cMemoryOwn decides whether Dispose frees the native object. It is true only for objects this
-  /// wrapper created, and false for views into memory owned by another object.
-  /// </summary>
-  internal upcCityFullDesc(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    // HandleRef keeps this wrapper reachable for the length of each native call. Without it, the
-    // finalizer could delete the native object while a call is still using it.
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  /// <summary>
-  /// A null wrapper maps to a zero handle instead of throwing. Callers passing null therefore hand
-  /// the native side a null pointer.
-  /// </summary>
-  internal static HandleRef getCPtr(upcCityFullDesc obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  /// <summary>
-  /// The finalizer is the fallback for owned objects that were never disposed. It reaches the same
-  /// guarded path, so a borrowed wrapper never frees memory here.
-  /// </summary>
-  ~upcCityFullDesc() {
-    Dispose();
-  }
-
-  /// <summary>
-  /// The lock makes concurrent Dispose calls run one at a time. Only an owning wrapper with a
-  /// non-zero handle deletes native memory; a borrowed wrapper just drops its handle.
-  /// </summary>
-  public virtual void Dispose() {
-    // Clearing the ownership flag before the native delete means a second Dispose, or the
-    // finalizer running after an explicit Dispose, never frees the same native object twice.
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        swigCMemOwn = false;
-        cuCSDllPINVOKE.delete_upcCityFullDesc(swigCPtr);
-      }
-      // The handle is zeroed even when nothing was deleted, so this wrapper never again refers to
-      // the native object. Any property access afterwards passes a zero pointer to the native
-      // side.
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      // Called inside Dispose, so an explicit Dispose stops the finalizer from running this again
-      // later.
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  /// <summary>
-  /// The native object is created here and owned by this wrapper, so it must be disposed or left to
-  /// the finalizer.
-  /// </summary>
-  public upcCityFullDesc() : this(cuCSDllPINVOKE.new_upcCityFullDesc(), true) {
-  }
-
-  public int m_UpdateId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_UpdateId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_UpdateId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_UpdateBatchId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_UpdateBatchId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_UpdateBatchId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// String properties check for a native error after each call and rethrow it here. Removing the
-  /// check would leave the error pending, to surface on some later unrelated call.
-  /// </summary>
-  public string m_UpdateType {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_UpdateType_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_UpdateType_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_CityId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_CityId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_CityId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_CityName {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_CityName_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_CityName_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_PlayerId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_PlayerId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_PlayerId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_PlayerName {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_PlayerName_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_PlayerName_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_PlayerConnected {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_PlayerConnected_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_PlayerConnected_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_RegionId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_RegionId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_RegionId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_RegionName {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_RegionName_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_RegionName_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_ContinentId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_ContinentId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_ContinentId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_ContinentName {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_ContinentName_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_ContinentName_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_PlanetId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_PlanetId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_PlanetId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_PlanetName {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_PlanetName_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_PlanetName_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_MetropolisId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_MetropolisId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_MetropolisId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_MetropolisName {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_MetropolisName_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_MetropolisName_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public double m_LocationX {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_LocationX_set(swigCPtr, value);
-    } 
-    get {
-      double ret = cuCSDllPINVOKE.upcCityFullDesc_m_LocationX_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public double m_LocationY {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_LocationY_set(swigCPtr, value);
-    } 
-    get {
-      double ret = cuCSDllPINVOKE.upcCityFullDesc_m_LocationY_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public double m_LocationZ {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_LocationZ_set(swigCPtr, value);
-    } 
-    get {
-      double ret = cuCSDllPINVOKE.upcCityFullDesc_m_LocationZ_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_Money {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_Money_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_Money_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// The value is passed to the native setter as a handle; the C# wrapper passed in keeps its own
-  /// ownership.
-  /// </summary>
-  public mnuCitySaveMacro m_CitySave {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_CitySave_set(swigCPtr, mnuCitySaveMacro.getCPtr(value));
-    } 
-    // The wrapper returned here borrows memory inside this object and never frees it. It must not
-    // be used after this object is disposed, because its pointer would then refer to freed memory.
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.upcCityFullDesc_m_CitySave_get(swigCPtr);
-      // A zero pointer from the native side comes back as null rather than as an empty wrapper.
-      mnuCitySaveMacro ret = (cPtr == IntPtr.Zero) ? null : new mnuCitySaveMacro(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public string m_Resources {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_Resources_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_Resources_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public string m_Friends {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_Friends_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_Friends_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public string m_GEMs {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_GEMs_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_GEMs_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// Same borrowing rule as m_CitySave: the returned vector wrapper is a view into this object and
-  /// does not own it.
-  /// </summary>
-  public upcSalesOfferVector m_SaleOffers {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_SaleOffers_set(swigCPtr, upcSalesOfferVector.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.upcCityFullDesc_m_SaleOffers_get(swigCPtr);
-      upcSalesOfferVector ret = (cPtr == IntPtr.Zero) ? null : new upcSalesOfferVector(cPtr, false);
-      return ret;
-    } 
-  }
-
-  public string m_TradingPartners {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_TradingPartners_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_TradingPartners_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public string m_Ranking {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_Ranking_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_Ranking_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public string m_Transports {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_Transports_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_Transports_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_SlotId {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_SlotId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.upcCityFullDesc_m_SlotId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public string m_Level {
-    set {
-      cuCSDllPINVOKE.upcCityFullDesc_m_Level_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.upcCityFullDesc_m_Level_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// Read-only view of the per-field set flags, borrowed from this object. It is valid only while
-  /// this object is alive and not disposed.
-  /// </summary>
-  public upcCityFullDesc___isset __isset {
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.upcCityFullDesc___isset_get(swigCPtr);
-      upcCityFullDesc___isset ret = (cPtr == IntPtr.Zero) ? null : new upcCityFullDesc___isset(cPtr, false);
-      return ret;
-    } 
-  }
-}
 /// <summary>
-/// Wrapper over a native trade contract. Ownership and disposal follow the same rules as
-/// upcCityFullDesc.
+/// Static entry points and constants of the native network library.
 /// </summary>
-public class traUnboundContract : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
+public class cuCSDll {
+  /// <summary>
+  /// Every field is read from native code once, on first use of this class. If the native library
+  /// cannot be loaded, that first use throws TypeInitializationException.
+  /// </summary>
+  public static readonly int _CUNETWORKAPI_H_INCLUDED_ = cuCSDllPINVOKE._CUNETWORKAPI_H_INCLUDED__get();
+  public static readonly int CUNETWORK_API_VERSION = cuCSDllPINVOKE.CUNETWORK_API_VERSION_get();
+  public static readonly int _CUNCONNECTION_H_INCLUDED_ = cuCSDllPINVOKE._CUNCONNECTION_H_INCLUDED__get();
+  public static readonly int _CUNEVENTCONTAINER_ENUM_H_ = cuCSDllPINVOKE._CUNEVENTCONTAINER_ENUM_H__get();
+  public static readonly int CUBACKUPANTICHEATSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CUBACKUPANTICHEATSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int CULOGINSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CULOGINSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int CUCHATSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CUCHATSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int CUMAINMENUSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CUMAINMENUSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int CUTRADINGSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CUTRADINGSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int CUUPDATECITYSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CUUPDATECITYSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int CUUPDATECLIENTSERVICE_DLL_IF_ENUM_H_INCLUDED_ = cuCSDllPINVOKE.CUUPDATECLIENTSERVICE_DLL_IF_ENUM_H_INCLUDED__get();
+  public static readonly int _CUNCONTAINER_H_INCLUDED_ = cuCSDllPINVOKE._CUNCONTAINER_H_INCLUDED__get();
+  public static readonly int _CUNEVENTCONTAINER_H_ = cuCSDllPINVOKE._CUNEVENTCONTAINER_H__get();
+  /// <summary>
+  /// Delimiter character the native side uses when serializing.
+  /// </summary>
+  public static readonly char SERIALIZEDELIMITER = cuCSDllPINVOKE.SERIALIZEDELIMITER_get();
+  public static readonly int DESERIALIZEBUFFERSIZE = cuCSDllPINVOKE.DESERIALIZEBUFFERSIZE_get();
+  public static readonly int CUBACKUPANTICHEATSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CUBACKUPANTICHEATSERVICE_DLL_IF_H_INCLUDED__get();
+  public static readonly int CULOGINSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CULOGINSERVICE_DLL_IF_H_INCLUDED__get();
+  public static readonly int CUCHATSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CUCHATSERVICE_DLL_IF_H_INCLUDED__get();
+  public static readonly int CUMAINMENUSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CUMAINMENUSERVICE_DLL_IF_H_INCLUDED__get();
+  public static readonly int CUTRADINGSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CUTRADINGSERVICE_DLL_IF_H_INCLUDED__get();
+  public static readonly int CUUPDATECITYSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CUUPDATECITYSERVICE_DLL_IF_H_INCLUDED__get();
+  public static readonly int CUUPDATECLIENTSERVICE_DLL_IF_H_INCLUDED_ = cuCSDllPINVOKE.CUUPDATECLIENTSERVICE_DLL_IF_H_INCLUDED__get();
+  /// <summary>
+  /// Default service parameters. The unit is in each name: seconds, milliseconds or microseconds.
+  /// </summary>
+  public static readonly int __bacDEFAULTPARAM_CITYSAVES_UPLOAD_NOTIFICATIONS_UPDATE_INTERVAL_INSECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_CITYSAVES_UPLOAD_NOTIFICATIONS_UPDATE_INTERVAL_INSECS_get();
+  public static readonly int __bacDEFAULTPARAM_CITYSAVES_UPLOAD_INTERVAL_INSECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_CITYSAVES_UPLOAD_INTERVAL_INSECS_get();
+  public static readonly int __bacDEFAULTPARAM_CITYSAVES_SAVE_INTERVAL_INSECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_CITYSAVES_SAVE_INTERVAL_INSECS_get();
+  public static readonly int __bacDEFAULTPARAM_MIN_DOWNLOADREQUESTINTERVAL_INMILLISECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_MIN_DOWNLOADREQUESTINTERVAL_INMILLISECS_get();
+  public static readonly int __bacDEFAULTPARAM_MIN_UPLOADREQUESTINTERVAL_INMILLISECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_MIN_UPLOADREQUESTINTERVAL_INMILLISECS_get();
+  public static readonly int __bacDEFAULTPARAM_UPLOAD_EXPIRATION_TIME_INSECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_UPLOAD_EXPIRATION_TIME_INSECS_get();
+  public static readonly int __bacDEFAULTPARAM_DOWNLOAD_EXPIRATION_TIME_INSECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_DOWNLOAD_EXPIRATION_TIME_INSECS_get();
+  public static readonly int __bacDEFAULTPARAM_MAX_FILENAME_LEN = cuCSDllPINVOKE.__bacDEFAULTPARAM_MAX_FILENAME_LEN_get();
+  public static readonly int __bacDEFAULTPARAM_MAX_FILESIZE = cuCSDllPINVOKE.__bacDEFAULTPARAM_MAX_FILESIZE_get();
+  public static readonly int __bacDEFAULTPARAM_MAX_CITYSAVES_PER_PLAYER = cuCSDllPINVOKE.__bacDEFAULTPARAM_MAX_CITYSAVES_PER_PLAYER_get();
+  public static readonly int __bacDEFAULTPARAM_MAX_DOWNLOADS_PER_PLAYER = cuCSDllPINVOKE.__bacDEFAULTPARAM_MAX_DOWNLOADS_PER_PLAYER_get();
+  public static readonly int __bacDEFAULTPARAM_MAX_UPLOADS_PER_PLAYER = cuCSDllPINVOKE.__bacDEFAULTPARAM_MAX_UPLOADS_PER_PLAYER_get();
+  public static readonly int __bacDEFAULTPARAM_LOOP_UPDATE_INTERVAL_INMICROSECS = cuCSDllPINVOKE.__bacDEFAULTPARAM_LOOP_UPDATE_INTERVAL_INMICROSECS_get();
+  public static readonly int __MAINMENU_CITYNAME_MAXLEN = cuCSDllPINVOKE.__MAINMENU_CITYNAME_MAXLEN_get();
+  public static readonly int __MAINMENU_METROPOLISNAME_MAXLEN = cuCSDllPINVOKE.__MAINMENU_METROPOLISNAME_MAXLEN_get();
+  public static readonly int __MAINMENU_MAX_NUMCITIES_PER_PLAYER = cuCSDllPINVOKE.__MAINMENU_MAX_NUMCITIES_PER_PLAYER_get();
+  public static readonly int __MAINMENU_MAX_NUMMETROPOLIS_PER_PLAYER = cuCSDllPINVOKE.__MAINMENU_MAX_NUMMETROPOLIS_PER_PLAYER_get();
 
-  internal traUnboundContract(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(traUnboundContract obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~traUnboundContract() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        swigCMemOwn = false;
-        cuCSDllPINVOKE.delete_traUnboundContract(swigCPtr);
-      }
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public traUnboundContract() : this(cuCSDllPINVOKE.new_traUnboundContract(), true) {
-  }
-
-  public int m_iId {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_iId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traUnboundContract_m_iId_get(swigCPtr);
-      return ret;
-    } 
+  public static uint GetNetworkApiVersion() {
+    uint ret = cuCSDllPINVOKE.GetNetworkApiVersion();
+    return ret;
   }
 
   /// <summary>
-  /// Declared as int, not bool, so any integer passes through unchanged in both directions.
+  /// The returned key owns its native memory, so the caller should dispose it.
   /// </summary>
-  public int m_bIsSell {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_bIsSell_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traUnboundContract_m_bIsSell_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iSourceCityId {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_iSourceCityId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traUnboundContract_m_iSourceCityId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iTokenId {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_iTokenId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traUnboundContract_m_iTokenId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iAmount {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_iAmount_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traUnboundContract_m_iAmount_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iTotalPrice {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_iTotalPrice_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traUnboundContract_m_iTotalPrice_get(swigCPtr);
-      return ret;
-    } 
+  public static ServerKey GetLocalServerKey(string _rFile) {
+    ServerKey ret = new ServerKey(cuCSDllPINVOKE.GetLocalServerKey(_rFile), true);
+    return ret;
   }
 
   /// <summary>
-  /// Dates are passed through as strings with no parsing on this side. Native errors are rethrown
-  /// as with the other string fields.
+  /// Returns null when the native call yields no pack. The wrapper does not own the pack, so
+  /// disposing it leaves the pack open.
   /// </summary>
-  public string m_CreationDate {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_CreationDate_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.traUnboundContract_m_CreationDate_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
+  public static mcPack Open(string _Name, string _Mode) {
+    IntPtr cPtr = cuCSDllPINVOKE.Open(_Name, _Mode);
+    mcPack ret = (cPtr == IntPtr.Zero) ? null : new mcPack(cPtr, false);
+    // Checked after wrapping so that an exception raised during string marshalling still surfaces
+    // to the caller.
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
-  public string m_EndDate {
-    set {
-      cuCSDllPINVOKE.traUnboundContract_m_EndDate_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.traUnboundContract_m_EndDate_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
+  public static string GetSHA1(string _Filename) {
+    string ret = cuCSDllPINVOKE.GetSHA1(_Filename);
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>
-  /// Borrowed from this contract; do not keep it after the contract is disposed.
+  /// A null argument is passed as a zero pointer.
   /// </summary>
-  public traUnboundContract___isset __isset {
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.traUnboundContract___isset_get(swigCPtr);
-      traUnboundContract___isset ret = (cPtr == IntPtr.Zero) ? null : new traUnboundContract___isset(cPtr, false);
-      return ret;
-    } 
-  }
-}
-/// <summary>
-/// Wrapper over a native answer to an offer. It follows the same ownership rules as the other
-/// wrappers.
-/// </summary>
-public class traOfferAnswer : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal traOfferAnswer(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
+  public static string SHA1toStr(SWIGTYPE_p_unsigned_char _Hash) {
+    string ret = cuCSDllPINVOKE.SHA1toStr(SWIGTYPE_p_unsigned_char.getCPtr(_Hash));
+    return ret;
   }
 
-  internal static HandleRef getCPtr(traOfferAnswer obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  public static bool RegisterPack(string _Mask) {
+    bool ret = cuCSDllPINVOKE.RegisterPack(_Mask);
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
-  ~traOfferAnswer() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        swigCMemOwn = false;
-        cuCSDllPINVOKE.delete_traOfferAnswer(swigCPtr);
-      }
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public traOfferAnswer() : this(cuCSDllPINVOKE.new_traOfferAnswer(), true) {
-  }
-
-  public int m_iId {
-    set {
-      cuCSDllPINVOKE.traOfferAnswer_m_iId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traOfferAnswer_m_iId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iOfferId {
-    set {
-      cuCSDllPINVOKE.traOfferAnswer_m_iOfferId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traOfferAnswer_m_iOfferId_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iState {
-    set {
-      cuCSDllPINVOKE.traOfferAnswer_m_iState_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traOfferAnswer_m_iState_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  public int m_iCityId {
-    set {
-      cuCSDllPINVOKE.traOfferAnswer_m_iCityId_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.traOfferAnswer_m_iCityId_get(swigCPtr);
-      return ret;
-    } 
+  public static bool MkDir(string _Dirname, mcCoreInterface_WindowsFolderType _eFolderType) {
+    // The enum is passed to native code as its int value, so its members must match the native
+    // numbering.
+    bool ret = cuCSDllPINVOKE.MkDir(_Dirname, (int)_eFolderType);
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>
-  /// Borrowed flags view; it is valid only while this answer object is alive.
+  /// Sets the user data folder that GetUserDirName later reports.
   /// </summary>
-  public traOfferAnswer___isset __isset {
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.traOfferAnswer___isset_get(swigCPtr);
-      traOfferAnswer___isset ret = (cPtr == IntPtr.Zero) ? null : new traOfferAnswer___isset(cPtr, false);
-      return ret;
-    } 
-  }
-}
-/// <summary>
-/// Holds one bool per field, marking whether that field was set; no field values are stored here.
-/// When this wrapper is created by the public constructor it owns the native object, otherwise it
-/// borrows it.
-/// </summary>
-public class traError___isset : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal traError___isset(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
+  public static void StoreDirName(string _Dirname) {
+    cuCSDllPINVOKE.StoreDirName(_Dirname);
+    if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  internal static HandleRef getCPtr(traError___isset obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~traError___isset() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        swigCMemOwn = false;
-        cuCSDllPINVOKE.delete_traError___isset(swigCPtr);
-      }
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
+  public static string GetUserDirName() {
+    string ret = cuCSDllPINVOKE.GetUserDirName();
+    return ret;
   }
 
   /// <summary>
-  /// Despite the field name, this is a set flag and not the code value itself.
+  /// _iLen is passed as given and is not checked against the length of _pData.
   /// </summary>
-  public bool m_nCode {
-    set {
-      cuCSDllPINVOKE.traError___isset_m_nCode_set(swigCPtr, value);
-    } 
-    get {
-      bool ret = cuCSDllPINVOKE.traError___isset_m_nCode_get(swigCPtr);
-      return ret;
-    } 
+  public static void StdStringCopy(SWIGTYPE_p_std__string _str, string _pData, uint _iLen) {
+    cuCSDllPINVOKE.StdStringCopy(SWIGTYPE_p_std__string.getCPtr(_str), _pData, _iLen);
   }
 
-  public bool m_strMsg {
-    set {
-      cuCSDllPINVOKE.traError___isset_m_strMsg_set(swigCPtr, value);
-    } 
-    get {
-      bool ret = cuCSDllPINVOKE.traError___isset_m_strMsg_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// Creates and owns a fresh native flags object.
-  /// </summary>
-  public traError___isset() : this(cuCSDllPINVOKE.new_traError___isset(), true) {
-  }
-}
-/// <summary>
-/// Opaque pointer holder with no Dispose and no ownership flag. It never frees what it points to.
-/// </summary>
-public class SWIGTYPE_p_u32 {
-  private HandleRef swigCPtr;
-
-  /// <summary>
-  /// The second argument is ignored; the instance always just records the pointer.
-  /// </summary>
-  internal SWIGTYPE_p_u32(IntPtr cPtr, bool futureUse) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  /// <summary>
-  /// Subclasses start with a zero handle.
-  /// </summary>
-  protected SWIGTYPE_p_u32() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
-  }
-
-  internal static HandleRef getCPtr(SWIGTYPE_p_u32 obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-}
-/// <summary>
-/// Wrapper over a native planet topology. Both nested members are returned as borrowed views.
-/// </summary>
-public class mnuPlanetTopology : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal mnuPlanetTopology(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(mnuPlanetTopology obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~mnuPlanetTopology() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        swigCMemOwn = false;
-        cuCSDllPINVOKE.delete_mnuPlanetTopology(swigCPtr);
-      }
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public mnuPlanetTopology() : this(cuCSDllPINVOKE.new_mnuPlanetTopology(), true) {
-  }
-
-  /// <summary>
-  /// The returned definition lives inside this topology. Do not use it after disposing the
-  /// topology.
-  /// </summary>
-  public mnuPlanetDef m_Def {
-    set {
-      cuCSDllPINVOKE.mnuPlanetTopology_m_Def_set(swigCPtr, mnuPlanetDef.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.mnuPlanetTopology_m_Def_get(swigCPtr);
-      mnuPlanetDef ret = (cPtr == IntPtr.Zero) ? null : new mnuPlanetDef(cPtr, false);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// The returned continent vector is borrowed from this topology and is freed along with it.
-  /// </summary>
-  public mnuContinentTopologyVector m_Continents {
-    set {
-      cuCSDllPINVOKE.mnuPlanetTopology_m_Continents_set(swigCPtr, mnuContinentTopologyVector.getCPtr(value));
-    } 
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.mnuPlanetTopology_m_Continents_get(swigCPtr);
-      mnuContinentTopologyVector ret = (cPtr == IntPtr.Zero) ? null : new mnuContinentTopologyVector(cPtr, false);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// Borrowed flags view tied to this topology's lifetime.
-  /// </summary>
-  public mnuPlanetTopology___isset __isset {
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.mnuPlanetTopology___isset_get(swigCPtr);
-      mnuPlanetTopology___isset ret = (cPtr == IntPtr.Zero) ? null : new mnuPlanetTopology___isset(cPtr, false);
-      return ret;
-    } 
-  }
-}
-/// <summary>
-/// Wrapper over a native metropolis description. It follows the same ownership rules as the other
-/// wrappers.
-/// </summary>
-public class mnuMetropolisDesc : IDisposable {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-
-  internal mnuMetropolisDesc(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-
-  internal static HandleRef getCPtr(mnuMetropolisDesc obj) {
-    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-
-  ~mnuMetropolisDesc() {
-    Dispose();
-  }
-
-  public virtual void Dispose() {
-    lock(this) {
-      if(swigCPtr.Handle != IntPtr.Zero && swigCMemOwn) {
-        swigCMemOwn = false;
-        cuCSDllPINVOKE.delete_mnuMetropolisDesc(swigCPtr);
-      }
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-      GC.SuppressFinalize(this);
-    }
-  }
-
-  public mnuMetropolisDesc() : this(cuCSDllPINVOKE.new_mnuMetropolisDesc(), true) {
-  }
-
-  /// <summary>
-  /// Native errors raised while copying the string are rethrown here.
-  /// </summary>
-  public string m_strOwner {
-    set {
-      cuCSDllPINVOKE.mnuMetropolisDesc_m_strOwner_set(swigCPtr, value);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      string ret = cuCSDllPINVOKE.mnuMetropolisDesc_m_strOwner_get(swigCPtr);
-      if (cuCSDllPINVOKE.SWIGPendingException.Pending) throw cuCSDllPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
-  }
-
-  public int m_NumMembers {
-    set {
-      cuCSDllPINVOKE.mnuMetropolisDesc_m_NumMembers_set(swigCPtr, value);
-    } 
-    get {
-      int ret = cuCSDllPINVOKE.mnuMetropolisDesc_m_NumMembers_get(swigCPtr);
-      return ret;
-    } 
-  }
-
-  /// <summary>
-  /// Borrowed flags view tied to this description's lifetime.
-  /// </summary>
-  public mnuMetropolisDesc___isset __isset {
-    get {
-      IntPtr cPtr = cuCSDllPINVOKE.mnuMetropolisDesc___isset_get(swigCPtr);
-      mnuMetropolisDesc___isset ret = (cPtr == IntPtr.Zero) ? null : new mnuMetropolisDesc___isset(cPtr, false);
-      return ret;
-    } 
-  }
 }

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.InteropServices;
+
+public enum bacBackupAntiCheatEFileType {
+  bacBackupAntiCheatEFileType_NA,
+  bacBackupAntiCheatEFileType_CITYSAVE,
+  bacBackupAntiCheatEFileType_USERCONTENT,
+  bacBackupAntiCheatEFileType_AVATAR,
+  bacBackupAntiCheatEFileType_AKAMAI_AVATAR_DOWNLOAD,
+  bacBackupAntiCheatEFileType_AKAMAI_AVATAR_UPLOAD,
+  bacBackupAntiCheatEFileType_AKAMAI_CITYSAVE_DOWNLOAD,
+  bacBackupAntiCheatEFileType_AKAMAI_CITYSAVE_UPLOAD,
+  bacBackupAntiCheatEFileType_AKAMAI_PATCH_DOWNLOAD,
+  bacBackupAntiCheatEFileType_COUNT
+}

@@ -1,0 +1,7 @@
+using System;
+using System.Runtime.InteropServices;
+
+public enum bacBackupAntiCheatEStatusTransfer {
+  bacBackupAntiCheatEStatus_UpdateSucceeded,
+  bacBackupAntiCheatEStatus_ErrDownloading
+}

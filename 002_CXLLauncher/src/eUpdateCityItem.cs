@@ -1,0 +1,15 @@
+/// <summary>
+/// EUCI_MAX stays last and equals the count of event kinds, 8 here.
+/// </summary>
+public enum eUpdateCityItem
+{
+	EUCI_UNKNOWN,
+	EUCI_PLAYERCONNECT,
+	EUCI_PLAYERDISCONNECT,
+	EUCI_CITYCREATE,
+	EUCI_CITYDELETE,
+	EUCI_NEWTRADINGCONTRACT,
+	EUCI_DELTRADINGCONTRACT,
+	EUCI_CITYPOPULATION,
+	EUCI_MAX
+}

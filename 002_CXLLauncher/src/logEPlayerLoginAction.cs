@@ -1,0 +1,6 @@
+public enum logEPlayerLoginAction
+{
+	logEPlayerLoginAction_FRIENDCONNECT,
+	logEPlayerLoginAction_FRIENDDISCONNECT,
+	logEPlayerLoginAction_VISITORDISCONNECT
+}

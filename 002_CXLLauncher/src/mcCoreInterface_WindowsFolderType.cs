@@ -1,0 +1,9 @@
+public enum mcCoreInterface_WindowsFolderType
+{
+	E_INSTALL,
+	E_PERSONAL,
+	E_MYPICTURES,
+	E_LOCAL_APPDATA,
+	E_COMMON_APPDATA,
+	E_PROGRAM_FILES
+}

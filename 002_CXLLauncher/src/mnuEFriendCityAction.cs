@@ -1,0 +1,9 @@
+public enum mnuEFriendCityAction
+{
+	mnuEFriendCityAction_CREATECITY,
+	mnuEFriendCityAction_ENTERCITY,
+	mnuEFriendCityAction_LEAVECITY,
+	mnuEFriendCityAction_VISITCITY,
+	mnuEFriendCityAction_VISITMYCITY,
+	mnuEFriendCityAction_LEAVEMYCITY
+}
