@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Windows.Forms;
 
 namespace CXL_Launcher
 {
@@ -28,15 +27,6 @@ namespace CXL_Launcher
 			{
 				Build = -1;
 			}
-		}
-	}
-
-	public static class MessageL
-	{
-		public static void PopError(string _strMessage)
-		{
-			Console.WriteLine(_strMessage);
-			MessageBox.Show(_strMessage, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 	}
 }
